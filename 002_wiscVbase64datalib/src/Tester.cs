@@ -116,20 +116,20 @@ namespace wisc_V_base64data_lib
             this.oCompLDSb_LDSs = new TesterDataBase("LDSb - LDSs", "");
 
             this.enConfidencePersent = ConvertDefine.EN_ConfidencePersent.Persent90;
-            this.enIndicatorComparisonScore = ConvertDefine.EN_ComparisonScore.Average;
-            this.enIndicatorSignificanceLevel = ConvertDefine.EN_SignificanceLevel.Level5;
-            this.enIndicatorStandardType = ConvertDefine.EN_StandardType.All;
-            this.enLowTestComparisonScore = ConvertDefine.EN_ComparisonScore.Average;
-            this.enLowTestSignificanceLevel = ConvertDefine.EN_SignificanceLevel.Level5;
-            this.enComIndiSignificanceLevel = ConvertDefine.EN_SignificanceLevel.Level5;
-            this.enComIndiStandardType = ConvertDefine.EN_StandardType.All;
-            this.enComLowSignificanceLevel = ConvertDefine.EN_SignificanceLevel.Level5;
+            this.enIndicatorComparisonScore = ConvertDefine.EN_ComparisonScore.MIS;
+            this.enIndicatorSignificanceLevel = ConvertDefine.EN_SignificanceLevel.SigLevel_05;
+            this.enIndicatorStandardType = ConvertDefine.EN_StandardType.Area;
+            this.enLowTestComparisonScore = ConvertDefine.EN_ComparisonScore.MIS;
+            this.enLowTestSignificanceLevel = ConvertDefine.EN_SignificanceLevel.SigLevel_05;
+            this.enComIndiSignificanceLevel = ConvertDefine.EN_SignificanceLevel.SigLevel_05;
+            this.enComIndiStandardType = ConvertDefine.EN_StandardType.Area;
+            this.enComLowSignificanceLevel = ConvertDefine.EN_SignificanceLevel.SigLevel_05;
             this.enSubConfidencePersent = ConvertDefine.EN_ConfidencePersent.Persent90;
-            this.enSubComIndiSignificanceLevel = ConvertDefine.EN_SignificanceLevel.Level5;
-            this.enSubComIndiStandardType = ConvertDefine.EN_StandardType.All;
-            this.enSubComLowSignificanceLevel = ConvertDefine.EN_SignificanceLevel.Level5;
-            this.enProcStandardType = ConvertDefine.EN_StandardType.Ability;
-            this.enProcSignificanceLevel = ConvertDefine.EN_SignificanceLevel.Level5;
+            this.enSubComIndiSignificanceLevel = ConvertDefine.EN_SignificanceLevel.SigLevel_05;
+            this.enSubComIndiStandardType = ConvertDefine.EN_StandardType.Area;
+            this.enSubComLowSignificanceLevel = ConvertDefine.EN_SignificanceLevel.SigLevel_05;
+            this.enProcStandardType = ConvertDefine.EN_StandardType.Level;
+            this.enProcSignificanceLevel = ConvertDefine.EN_SignificanceLevel.SigLevel_05;
         }
 
         /// <summary>
