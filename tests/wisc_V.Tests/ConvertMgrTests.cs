@@ -52,5 +52,57 @@ namespace wisc_V.Tests
                 Assert.Equal(0, oMgr.GetLowTestScore(ConvertDefine.EN_RoughDataType.BD, 8, 0, 5));
             }
         }
+
+        [Fact]
+        public void ShippedTablesAnswerEveryLookup()
+        {
+            var oMgr = new ConvertMgr();
+            oMgr.AllDataRead(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ConvertData"));
+
+            foreach (int iAge in new[] { 5, 16 })
+            {
+                foreach (ConvertDefine.EN_RoughDataType en in System.Enum.GetValues(typeof(ConvertDefine.EN_RoughDataType)))
+                {
+                    oMgr.GetLowTestScore(en, iAge, 0, 10);
+                    oMgr.GetProcScore(en, iAge, 11, 10);
+                    oMgr.GetAgeFromRoughScore(en, 10, iAge);
+                    oMgr.GetLowTestJudge(iAge, en, ConvertDefine.EN_ComparisonScore.FSIQ, ConvertDefine.EN_SignificanceLevel.SigLevel_01);
+                    oMgr.GetLowTestAppearRate(-3, en, ConvertDefine.EN_ComparisonScore.MIS);
+                    oMgr.GetProcAppearRateC12(iAge, 3, en, ConvertDefine.EN_StandardType.Level);
+                    oMgr.GetProcAppearRateC13(iAge, 3, en);
+                }
+                foreach (ConvertDefine.EN_IndicatorType en in System.Enum.GetValues(typeof(ConvertDefine.EN_IndicatorType)))
+                {
+                    oMgr.GetIndicatorJudge(iAge, en, ConvertDefine.EN_ComparisonScore.MIS, ConvertDefine.EN_SignificanceLevel.SigLevel_15);
+                    oMgr.GetIndicatorAppearRate(100, 12, en, ConvertDefine.EN_ComparisonScore.FSIQ, ConvertDefine.EN_StandardType.Level);
+                    oMgr.GetComIndiJudge(iAge, ConvertDefine.EN_IndicatorType.VCI, en, ConvertDefine.EN_SignificanceLevel.SigLevel_10);
+                    oMgr.GetComIndiAppearRate(100, 12, ConvertDefine.EN_IndicatorType.VCI, en, ConvertDefine.EN_StandardType.Area);
+                    oMgr.GetSubComIndiJudge(iAge, ConvertDefine.EN_IndicatorType.GAI, en, ConvertDefine.EN_SignificanceLevel.SigLevel_05);
+                    oMgr.GetSubComIndiAppearRate(100, 5, ConvertDefine.EN_IndicatorType.GAI, en, ConvertDefine.EN_StandardType.Level);
+                }
+                Assert.NotEqual("", oMgr.GetDiscrepancyAppearRate("C.14", iAge, 2, ConvertDefine.EN_StandardType.Level));
+            }
+
+            // 評価点（粗点とともに上がり、年齢とともに下がる）
+            int iYoung = oMgr.GetLowTestScore(ConvertDefine.EN_RoughDataType.BD, 6, 0, 30);
+            Assert.InRange(iYoung, 1, 19);
+            Assert.True(oMgr.GetLowTestScore(ConvertDefine.EN_RoughDataType.BD, 14, 0, 30) < iYoung);
+            Assert.True(oMgr.GetProcScore(ConvertDefine.EN_RoughDataType.DSf, 10, 0, 15) > oMgr.GetProcScore(ConvertDefine.EN_RoughDataType.DSf, 10, 0, 5));
+            // 合成得点・パーセンタイル・信頼区間
+            ConvertSynthPart oSynth = oMgr.GetSynth(ConvertDefine.EN_IndicatorType.FSIQ, 70);
+            Assert.Equal(100, oSynth.iSynthScore);
+            Assert.Equal("50", oSynth.sPercentile);
+            Assert.True(oSynth.iConfLow90 < 100 && 100 < oSynth.iConfHigh90 && oSynth.iConfLow95 < oSynth.iConfLow90);
+            // 判定値（厳しい水準ほど大きい）
+            Assert.True(oMgr.GetComLowJudge(ConvertDefine.EN_RoughDataType.SI, ConvertDefine.EN_RoughDataType.VC, ConvertDefine.EN_SignificanceLevel.SigLevel_01)
+                > oMgr.GetComLowJudge(ConvertDefine.EN_RoughDataType.SI, ConvertDefine.EN_RoughDataType.VC, ConvertDefine.EN_SignificanceLevel.SigLevel_05));
+            Assert.True(oMgr.GetComProcJudge(ConvertDefine.EN_RoughDataType.DSf, ConvertDefine.EN_RoughDataType.DSb, ConvertDefine.EN_SignificanceLevel.SigLevel_15) > 0);
+            // 出現率・年齢相当値・比例配分
+            Assert.StartsWith("≦", oMgr.GetIndicatorAppearRate(100, -15, ConvertDefine.EN_IndicatorType.VCI, ConvertDefine.EN_ComparisonScore.MIS, ConvertDefine.EN_StandardType.Area));
+            Assert.NotEqual("", oMgr.GetComLowAppearRate(2, ConvertDefine.EN_RoughDataType.SI, ConvertDefine.EN_RoughDataType.VC));
+            Assert.NotEqual("", oMgr.GetComProcAppearRate(-20, ConvertDefine.EN_RoughDataType.BD, ConvertDefine.EN_RoughDataType.BDn));
+            Assert.NotEqual("", oMgr.GetAgeFromRoughScore(ConvertDefine.EN_RoughDataType.CD, 40, 6));
+            Assert.Equal(70, oMgr.GetFSIQProportion(60));
+        }
     }
 }
