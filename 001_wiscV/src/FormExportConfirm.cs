@@ -417,7 +417,7 @@ namespace wisc_V
 
 
                 oListData.Add(ConvertDefine.getSignificanceLevelStr(tester.enProcSignificanceLevel));
-                oListData.Add(tester.enProcStandardType == EN_StandardType.PC ? "全体" : "年齢群別");
+                oListData.Add(tester.enProcStandardType == EN_StandardType.Area ? "全体" : "年齢群別");
 
                 //一つの連結した文字列をList<string>に格納
                 oData_str[loop+1] = string.Join(",", oListData);

@@ -160,7 +160,7 @@ namespace wisc_V
                     // The combo index maps one-to-one onto _oListLossSubLowTest. The constructor
                     // always leaves an item selected whenever this radio is enabled.
                     _oTester.oFSIQSubLowTest = _oListLossSubLowTest[comboBoxSub.SelectedIndex];
-                    _oTester.enFSIQCalcType = TesterDefine.EN_FSIQCalcType.SUBFSIQ;
+                    _oTester.enFSIQCalcType = TesterDefine.EN_FSIQCalcType.SUB;
                     // The method and the substitute are stored on _oTester before the
                     // recalculation runs. An exception leaves them changed while the dialog stays
                     // open.

@@ -1423,7 +1423,7 @@ namespace wisc_V
             oTesterMgr.oCurrentTester.oFSIQSubLowTest = null;
 
             // fsiq総合得点導出のための式変更フォーム
-            if (enCalcType == wisc_V_base64data_lib.TesterDefine.EN_FSIQCalcType.Substitute)
+            if (enCalcType == wisc_V_base64data_lib.TesterDefine.EN_FSIQCalcType.SUB)
             {
                 //fsiq総合結果補助
                 FormFSIQCalc form = new FormFSIQCalc(oTesterMgr.oCurrentTester, oTesterCalcMgr);

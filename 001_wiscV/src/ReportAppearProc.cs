@@ -26,11 +26,11 @@ namespace wisc_V
 
             // If the standard type is neither Normal nor AgeGroup, the label keeps its designer
             // text, which is empty.
-            if (oTester.enProcStandardType == ConvertDefine.EN_StandardType.Normal)
+            if (oTester.enProcStandardType == ConvertDefine.EN_StandardType.Area)
             {
                 this.labelStandardType.Text = "全体";
             }
-            else if (oTester.enProcStandardType == ConvertDefine.EN_StandardType.AgeGroup)
+            else if (oTester.enProcStandardType == ConvertDefine.EN_StandardType.Level)
             {
                 this.labelStandardType.Text = "年齢群別";
             }

@@ -50,11 +50,11 @@ namespace wisc_V
             InitializeComponent();
             // Any standard type other than All or Age leaves the norm label empty, and the rate
             // column then has no heading for its norm group.
-            if (oTester.enProcStandardType == wisc_V_convert_lib.ConvertDefine.EN_StandardType.All)
+            if (oTester.enProcStandardType == wisc_V_convert_lib.ConvertDefine.EN_StandardType.Area)
             {
                 labelStandardType.Text = "全体";
             }
-            else if (oTester.enProcStandardType == wisc_V_convert_lib.ConvertDefine.EN_StandardType.Age)
+            else if (oTester.enProcStandardType == wisc_V_convert_lib.ConvertDefine.EN_StandardType.Level)
             {
                 labelStandardType.Text = "年齢群別";
             }

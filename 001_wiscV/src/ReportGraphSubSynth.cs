@@ -204,14 +204,14 @@ namespace wisc_V
 			float minValueY = 1.07f;
 			int score = 0;
 			int conf = 0;
-			if ( oTester.enConfidencePersent == wisc_V_convert_lib.ConvertDefine.EN_ConfidencePersent.Percent90 )
+			if ( oTester.enConfidencePersent == wisc_V_convert_lib.ConvertDefine.EN_ConfidencePersent.Persent90 )
 			{
 				// Y1 comes from the upper confidence limit and Y2 from the lower one, so the bar
 				// runs from the higher score (nearer the top) down.
 				score = oIndicator.iConfHigh90;
 				conf = oIndicator.iConfLow90;
 			}
-			else if ( oTester.enConfidencePersent == wisc_V_convert_lib.ConvertDefine.EN_ConfidencePersent.Percent95 )
+			else if ( oTester.enConfidencePersent == wisc_V_convert_lib.ConvertDefine.EN_ConfidencePersent.Persent95 )
 			{
 				score = oIndicator.iConfHigh95;
 				conf = oIndicator.iConfLow95;

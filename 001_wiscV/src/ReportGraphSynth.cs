@@ -137,14 +137,14 @@ namespace wisc_V
 
             // If the setting is neither 90 nor 95, both bounds stay 0 and the bar is drawn at the
             // score-0 position.
-            if (oTester.enConfidencePersent == wisc_V_convert_lib.ConvertDefine.EN_ConfidencePersent.EN_Confidence90)
+            if (oTester.enConfidencePersent == wisc_V_convert_lib.ConvertDefine.EN_ConfidencePersent.Persent90)
             {
                 // The upper bound gives Y1, the top end of the bar, because higher scores sit
                 // higher on the page.
                 nHeight = oIndicator.iConfHigh90;
                 nWidth = oIndicator.iConfLow90;
             }
-            else if (oTester.enConfidencePersent == wisc_V_convert_lib.ConvertDefine.EN_ConfidencePersent.EN_Confidence95)
+            else if (oTester.enConfidencePersent == wisc_V_convert_lib.ConvertDefine.EN_ConfidencePersent.Persent95)
             {
                 nHeight = oIndicator.iConfHigh95;
                 nWidth = oIndicator.iConfLow95;

@@ -47,11 +47,11 @@ namespace wisc_V
 			// Any gender value other than the three handled leaves this empty, so the label then
 			// shows only the caption.
 			string sGender = String.Empty;
-			if ( oTester.enGender == TesterDefine.EN_Gender.en_male ) {
+			if ( oTester.enGender == TesterDefine.EN_Gender.Male ) {
 				sGender = "男性";
-			} else if ( oTester.enGender == TesterDefine.EN_Gender.en_female ) {
+			} else if ( oTester.enGender == TesterDefine.EN_Gender.Female ) {
 				sGender = "女性";
-			} else if ( oTester.enGender == TesterDefine.EN_Gender.en_not_selected ) {
+			} else if ( oTester.enGender == TesterDefine.EN_Gender.Unknown ) {
 				sGender = "未選択";
 			};
 			this.labelGender.Text = "性別　：　" + sGender + "　利き手　：　" + oTester.sHand;

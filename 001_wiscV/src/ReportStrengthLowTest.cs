@@ -110,13 +110,13 @@ namespace wisc_V
 			InitializeComponent();
 
 			//比較基準
-			if(oTester.enLowTestComparisonScore == ConvertDefine.EN_ComparisonScore.MSSP)
+			if(oTester.enLowTestComparisonScore == ConvertDefine.EN_ComparisonScore.MIS)
 			{
 				// Only the two listed comparison bases set text; any other value leaves this label
 				// with the empty text from setDataLabel.
 				this.labelComp.Text = "MSS-P";
 			}
-			else if(oTester.enLowTestComparisonScore == ConvertDefine.EN_ComparisonScore.MSSF)
+			else if(oTester.enLowTestComparisonScore == ConvertDefine.EN_ComparisonScore.FSIQ)
 			{
 				this.labelComp.Text = "MSS-F";
 			}

@@ -61,7 +61,7 @@ namespace wisc_V
                 labelScore.Text = oIndicator.iScore.ToString();
                 labelSynthScore.Text = oIndicator.iSynthScore.ToString();
                 labelPercen.Text = oIndicator.sPercentile;
-                if (enSubConfidencePersent == ConvertDefine.EN_ConfidencePersent.CP_90)
+                if (enSubConfidencePersent == ConvertDefine.EN_ConfidencePersent.Persent90)
                 {
                     // Printed as low-high, e.g. a lower bound of 95 and an upper bound of 108
                     // gives "95-108".
@@ -84,7 +84,7 @@ namespace wisc_V
                         labelLevel.Text = string.Format("{0}～{1}", sLevelLow, sLevelHigh);
                     }
                 }
-                else if (enSubConfidencePersent == ConvertDefine.EN_ConfidencePersent.CP_95)
+                else if (enSubConfidencePersent == ConvertDefine.EN_ConfidencePersent.Persent95)
                 {
                     // Same layout as the 90% branch, built from the 95% bounds instead.
                     labelConf.Text = string.Format("{0}-{1}", oIndicator.iConfLow95, oIndicator.iConfHigh95);

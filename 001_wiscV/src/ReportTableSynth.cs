@@ -78,18 +78,18 @@ namespace wisc_V
             string sFSIQOption = string.Empty;
             // Only these three calculation types produce a note. Any other type leaves the note
             // empty, so nothing is printed beside the full-scale name.
-            if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.calc_error)
+            if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.NG)
             {   // 算出不可
                 sFSIQOption = "算出不可";
             }
-            else if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.lossTestUse)
+            else if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.SUB)
             {   // 代替検査あり
                 // The note names the substitute test first, then the test it replaces. Both test
                 // objects are read only in this branch.
                 sFSIQOption = oTester.oFSIQSubLowTest.sName + "を" +
                     oTester.oFSIQLossLowTest.sName + "の代替として使用";
             }
-            else if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.calc_proportional)
+            else if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.PROPORTION)
             {   // 比例計算を使用
                 sFSIQOption = "比例計算を使用";
             }
@@ -165,7 +165,7 @@ namespace wisc_V
                 // Only the 90 and 95 settings fill the interval and level cells. With any other
                 // setting, those two cells keep the empty text set in InitializeComponent, while
                 // the score, sum and percentile cells are still filled.
-                if (enConfidencePersent == ConvertDefine.EN_ConfidencePersent.confidencePersent90)
+                if (enConfidencePersent == ConvertDefine.EN_ConfidencePersent.Persent90)
                 {   //90
                     // The interval is printed low-high with a plain hyphen, unlike the tilde used
                     // for the level range, so the two columns read differently.
@@ -187,7 +187,7 @@ namespace wisc_V
                     }
 
                 }
-                else if (enConfidencePersent == ConvertDefine.EN_ConfidencePersent.confidencePersent95)
+                else if (enConfidencePersent == ConvertDefine.EN_ConfidencePersent.Persent95)
                 {   //95
                     labelConf.Text = string.Format("{0}-{1}", oIndicator.iConfLow95, oIndicator.iConfHigh95);
                     string sLevelDown = oTesterCalcMgr.GetScoreLevel(oIndicator.iConfLow95);

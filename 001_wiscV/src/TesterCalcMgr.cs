@@ -375,7 +375,7 @@ namespace wisc_V
             //
             // FSIQ
             //
-            TesterDefine.EN_FSIQCalcType enFSIQCalcType = TesterDefine.EN_FSIQCalcType.GENERAL;
+            TesterDefine.EN_FSIQCalcType enFSIQCalcType = TesterDefine.EN_FSIQCalcType.OK;
 
             // Counts how many of the seven FSIQ subtests (BD, SI, MR, DS, CD, VC, FW) are marked
             // invalid. Zero gives GENERAL, one gives REPLACE or NO_CALC, and two or more gives
@@ -428,13 +428,13 @@ namespace wisc_V
             {
                 // With two or more subtests missing, no single substitute can fill the gap, so
                 // FSIQ is marked invalid and the later steps skip it.
-                enFSIQCalcType = TesterDefine.EN_FSIQCalcType.NO_CALC;
+                enFSIQCalcType = TesterDefine.EN_FSIQCalcType.NG;
                 oTester.oIndicatorFSIQ.isValidity = false;
 
             }
 
             // 欠損がない場合
-            if (enFSIQCalcType != TesterDefine.EN_FSIQCalcType.NO_CALC)
+            if (enFSIQCalcType != TesterDefine.EN_FSIQCalcType.NG)
             {
                 // 下位検査が7つ（初回）の時、粗点が0が4つ以上あった場合、FSIQを算出しない。
                 oTester.iLowTestZeroCount = 0;
@@ -495,23 +495,23 @@ namespace wisc_V
                 // zeros still continue to the next checks.
                 if (oTester.iLowTestZeroCount > 4)
                 {
-                    enFSIQCalcType = TesterDefine.EN_FSIQCalcType.NO_CALC;
+                    enFSIQCalcType = TesterDefine.EN_FSIQCalcType.NG;
                     oTester.oIndicatorFSIQ.isValidity = false;
                 }
             }
             // 欠損した下位検査数が1つの場合、
-            if (enFSIQCalcType != TesterDefine.EN_FSIQCalcType.NO_CALC && iLossLowTestCount == 1)
+            if (enFSIQCalcType != TesterDefine.EN_FSIQCalcType.NG && iLossLowTestCount == 1)
             {
                 // 下位検査の粗点がゼロの場合、FSIQを算出しない。
                 // （上記でゼロが4つ以上でNo_Calcとなるので、それ以外に条件）
                 if (getLossSubLowTest(oTester).Count == 0 && oTester.iLowTestZeroCount > 3)
                 {
-                    enFSIQCalcType = TesterDefine.EN_FSIQCalcType.NO_CALC;
+                    enFSIQCalcType = TesterDefine.EN_FSIQCalcType.NG;
                 }
                 else
                 {
                     // 置きかえ検査を用いて算出
-                    enFSIQCalcType = TesterDefine.EN_FSIQCalcType.REPLACE;
+                    enFSIQCalcType = TesterDefine.EN_FSIQCalcType.SUB;
                 }
                 // In both outcomes FSIQ stays invalid here. For REPLACE, validity and the score
                 // are set later by CalcFSIQScoreWithSub once the caller has chosen
@@ -520,7 +520,7 @@ namespace wisc_V
             }
 
             // FSIQを算出する場合は算出する
-            if (enFSIQCalcType == TesterDefine.EN_FSIQCalcType.GENERAL)
+            if (enFSIQCalcType == TesterDefine.EN_FSIQCalcType.OK)
             {
                 // Only GENERAL produces a score here, so every one of the seven iScore values is
                 // valid when this sum runs.
@@ -689,7 +689,7 @@ namespace wisc_V
             //
             // プロフィールの比較基準の指定は、5つの指標の得点の平均値
             //
-            if (oTester.enIndicatorComparisonScore == ConvertDefine.EN_ComparisonScore.INDICATOR_MEAN)
+            if (oTester.enIndicatorComparisonScore == ConvertDefine.EN_ComparisonScore.MIS)
             {
                 if (!this.isMIS_Indicator(oTester))
                 {
@@ -1067,7 +1067,7 @@ namespace wisc_V
             double dMSS = 0;
             // Both branches divide the FSIQ sum of scaled scores by 7.0 and round to one decimal,
             // halves away from zero. Example: 73 / 7 = 10.428… which gives 10.4.
-            if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.DIFFERENCE)
+            if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.OK)
             {
                 dMSS = oTester.oIndicatorFSIQ.iScore / 7.0;
                 dMSS = Math.Round(dMSS, 1, MidpointRounding.AwayFromZero);
@@ -1101,7 +1101,7 @@ namespace wisc_V
             //
             // プロフィールの比較基準の指定は、5つの指標の得点の平均値
             //
-            if (oTester.enLowTestComparisonScore == ConvertDefine.EN_ComparisonScore.INDICATOR_MEAN)
+            if (oTester.enLowTestComparisonScore == ConvertDefine.EN_ComparisonScore.MIS)
             {
                 // 平均下位検査得点の判定
                 if (!this.IsMSS_PLowTest(oTester))
@@ -1207,7 +1207,7 @@ namespace wisc_V
                 oTester.oLowTestVP.dDiffScore = Math.Round(
                     oTester.oLowTestVP.dDiffScore, 1, MidpointRounding.AwayFromZero);
                 // FSIQの補助検査の場合
-                if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.REPLACE && oTester.oFSIQSubLowTest != null 
+                if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.SUB && oTester.oFSIQSubLowTest != null 
                     && oTester.oFSIQSubLowTest.sSubName == "VP")
                 {
                     // 欠損した下位検査のタイプに置きかえて、出現率を計算する
@@ -1228,7 +1228,7 @@ namespace wisc_V
                 oTester.oLowTestPS.dDiffScore = Math.Round(
                     oTester.oLowTestPS.dDiffScore, 1, MidpointRounding.AwayFromZero);
                 // FSIQの補助検査の場合
-                if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.REPLACE && oTester.oFSIQSubLowTest != null 
+                if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.SUB && oTester.oFSIQSubLowTest != null 
                     && oTester.oFSIQSubLowTest.sSubName == "PS")
                 {
                     // 欠損した下位検査のタイプに置きかえて、出現率を計算する
@@ -1249,7 +1249,7 @@ namespace wisc_V
                 oTester.oLowTestSS.dDiffScore = Math.Round(
                     oTester.oLowTestSS.dDiffScore, 1, MidpointRounding.AwayFromZero);
                 // FSIQの補助検査の場合
-                if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.REPLACE && oTester.oFSIQSubLowTest != null 
+                if (oTester.enFSIQCalcType == TesterDefine.EN_FSIQCalcType.SUB && oTester.oFSIQSubLowTest != null 
                     && oTester.oFSIQSubLowTest.sSubName == "SS")
                 {
                     // 欠損した下位検査のタイプに置きかえて、出現率を計算する
@@ -1380,7 +1380,7 @@ namespace wisc_V
 
                 // 出現率
                 oLowTest.sAppearRate = _oConvertMgr.GetLowTestAppearRate(oLowTest.dDiffScore, enRoughDataType, 
-                        oTester.enIndicatorComparisonScore);
+                        oTester.enLowTestComparisonScore);
             }
         }
         ///////////////////////////////////////////////////////////////////////
