@@ -20,17 +20,36 @@ namespace wisc_V.Tests
     {
         private const BindingFlags ALL = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
+        // Mono の WinForms は await の続きを最初の画面スレッドへ送るため、すべての画面のテストを1つの STA スレッドで実行する
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> _oQueue = new System.Collections.Concurrent.BlockingCollection<Action>();
+        private static readonly Thread _oThread = startThread();
+
+        private static Thread startThread()
+        {
+            var oThread = new Thread(() =>
+            {
+                foreach (Action o in _oQueue.GetConsumingEnumerable())
+                {
+                    o();
+                }
+            });
+            oThread.IsBackground = true;
+            oThread.SetApartmentState(ApartmentState.STA);
+            oThread.Start();
+            return oThread;
+        }
+
         public static void Run(Action oAction)
         {
             Exception oError = null;
-            var oThread = new Thread(() =>
+            var oDone = new ManualResetEventSlim();
+            _oQueue.Add(() =>
             {
                 try { oAction(); }
                 catch (Exception ex) { oError = ex; }
+                finally { oDone.Set(); }
             });
-            oThread.SetApartmentState(ApartmentState.STA);
-            oThread.Start();
-            Assert.True(oThread.Join(TimeSpan.FromMinutes(2)), "UI test timed out");
+            Assert.True(oDone.Wait(TimeSpan.FromMinutes(2)), "UI test timed out");
             if (oError != null)
             {
                 ExceptionDispatchInfo.Capture(oError).Throw();
