@@ -366,15 +366,14 @@ namespace wisc_V_table_gen
                 }
                 // C.13：エラー数の下限値（行ごとに上がる）
                 var oC13 = new ConvertProcAppearRateC13 { iAge = iAge };
-                double[] dPart = { 0.08, 0.14, 0.2, 0.32, 0.5 };
                 int[] iLast = new int[sErr.Length];
-                for (int iRow = 0; iRow < dPart.Length; iRow++)
+                for (int iRow = 0; iRow < 5; iRow++)
                 {
                     var oPart = new ConvertProcAppearRatePartC13 { sBaseRate = "≤" + BASE_RATE[iRow] + "%" };
                     for (int j = 0; j < sErr.Length; j++)
                     {
                         int iMax = sErr[j] == "BDde" ? 11 : sErr[j] == "BDre" ? 13 : sErr[j] == "CDre" ? (iAge < 8 ? 60 : 104) : (iAge < 8 ? 20 : 30);
-                        iLast[j] = Math.Max(iLast[j] + 1, (int)Math.Ceiling(iMax * dPart[iRow] * (1.3 - dAgeRate * 0.5)));
+                        iLast[j] = Math.Max(iLast[j] + 1, (int)Math.Ceiling(iMax * 0.08 * Math.Pow(1.6, iRow) * (1.3 - dAgeRate * 0.5)));
                         set(oPart, "d" + sErr[j], (double)iLast[j]);
                     }
                     oC13.oListData.Add(oPart);
