@@ -24,7 +24,7 @@ namespace wisc_V
             //
             InitializeComponent();
 
-            // If the standard type is neither Normal nor AgeGroup, the label keeps its designer
+            // If the standard type is neither Area nor Level, the label keeps its designer
             // text, which is empty.
             if (oTester.enProcStandardType == ConvertDefine.EN_StandardType.Area)
             {

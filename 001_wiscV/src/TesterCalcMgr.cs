@@ -378,8 +378,8 @@ namespace wisc_V
             TesterDefine.EN_FSIQCalcType enFSIQCalcType = TesterDefine.EN_FSIQCalcType.OK;
 
             // Counts how many of the seven FSIQ subtests (BD, SI, MR, DS, CD, VC, FW) are marked
-            // invalid. Zero gives GENERAL, one gives REPLACE or NO_CALC, and two or more gives
-            // NO_CALC.
+            // invalid. Zero gives OK, one gives SUB or NG, and two or more gives
+            // NG.
             int iLossLowTestCount = 0;
 
             // 欠損した下位検査数が1つのみの場合、置きかえ検査を用いる。
@@ -513,7 +513,7 @@ namespace wisc_V
                     // 置きかえ検査を用いて算出
                     enFSIQCalcType = TesterDefine.EN_FSIQCalcType.SUB;
                 }
-                // In both outcomes FSIQ stays invalid here. For REPLACE, validity and the score
+                // In both outcomes FSIQ stays invalid here. For SUB, validity and the score
                 // are set later by CalcFSIQScoreWithSub once the caller has chosen
                 // oFSIQSubLowTest.
                 oTester.oIndicatorFSIQ.isValidity = false;
@@ -522,7 +522,7 @@ namespace wisc_V
             // FSIQを算出する場合は算出する
             if (enFSIQCalcType == TesterDefine.EN_FSIQCalcType.OK)
             {
-                // Only GENERAL produces a score here, so every one of the seven iScore values is
+                // Only OK produces a score here, so every one of the seven iScore values is
                 // valid when this sum runs.
                 oTester.oIndicatorFSIQ.isValidity = true;
                 oTester.oIndicatorFSIQ.iScore = 
@@ -530,8 +530,8 @@ namespace wisc_V
                         oTester.oLowTestMR.iScore + oTester.oLowTestDS.iScore +
                             oTester.oLowTestCD.iScore + oTester.oLowTestVC.iScore + oTester.oLowTestFW.iScore;
             }
-            // Callers use this value to choose the next step. REPLACE means a substitute must be
-            // picked and CalcFSIQScoreWithSub called. NO_CALC means FSIQ stays invalid.
+            // Callers use this value to choose the next step. SUB means a substitute must be
+            // picked and CalcFSIQScoreWithSub called. NG means FSIQ stays invalid.
             return enFSIQCalcType;
         }
         ///////////////////////////////////////////////////////////////////////
