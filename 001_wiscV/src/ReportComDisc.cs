@@ -48,7 +48,7 @@ namespace wisc_V
             // Windows フォーム デザイナ サポートに必要です。
             //
             InitializeComponent();
-            // Any standard type other than All or Age leaves the norm label empty, and the rate
+            // Any standard type other than Area or Level leaves the norm label empty, and the rate
             // column then has no heading for its norm group.
             if (oTester.enProcStandardType == wisc_V_convert_lib.ConvertDefine.EN_StandardType.Area)
             {
