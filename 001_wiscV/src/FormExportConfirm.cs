@@ -522,6 +522,7 @@ namespace wisc_V
 			catch (Exception ex)
 			{
 				MessageMgr.FatalErr(ex);
+				_isCancel = true;
 			}
 			finally
 			{

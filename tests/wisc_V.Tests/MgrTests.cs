@@ -83,9 +83,9 @@ namespace wisc_V.Tests
         }
 
         /// <summary>
-        /// 2件のデータを保存し、管理画面から指定の出力を行う（uncheck 番目の選択を外す）
+        /// 2件のデータを保存し、管理画面から指定の出力を行う（uncheck 番目の選択を外す、sEnd は最後の知らせの末尾）
         /// </summary>
-        private static string export(AppEnv oEnv, FormExport.FileType enFileType, int iUncheck)
+        private static string export(AppEnv oEnv, FormExport.FileType enFileType, int iUncheck, string sEnd = "完了しました")
         {
             oEnv.oTesterMgr.DataSave(new Tester { sTesterName = "一郎" });
             var oSecond = new Tester { sTesterName = "二郎" };
@@ -111,7 +111,7 @@ namespace wisc_V.Tests
                 var f = new FormMgr(oEnv.oUserMgr, oEnv.oTesterMgr, oEnv.oAdmin);
                 f.Show();
                 Ui.Click(f, enFileType == FormExport.FileType.Backup ? "buttonBackup_Click" : enFileType == FormExport.FileType.Export ? "buttonExport_Click" : "buttonCSV_Click");
-                Assert.Contains(oDialogs.oListMessage, s => s.EndsWith("完了しました"));
+                Assert.Contains(oDialogs.oListMessage, s => s.EndsWith(sEnd));
             }
             return sFile;
         }
@@ -130,6 +130,9 @@ namespace wisc_V.Tests
                         var oExpected = oEnv.oTesterMgr.oListTester.Select(t => t.sFileName).Concat(new[] { "user/admin.dat" }).OrderBy(s => s).ToArray();
                         Assert.Equal(oExpected, oNames);
                     }
+
+                    // 同じ名前のファイルがあると ZIP を作れないので、完了とは知らせない
+                    export(oEnv, FormExport.FileType.Backup, -1, "バックアップを中止しました");
                 }
             });
         }
