@@ -172,7 +172,7 @@ namespace wisc_V
 			this.Name = "FormExportConfirm";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "WISC-V換算アシスタント";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormChangePasswd_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormExportConfirm_FormClosing);
 			this.panel1.ResumeLayout(false);
 			this.panel2.ResumeLayout(false);
 			this.ResumeLayout(false);

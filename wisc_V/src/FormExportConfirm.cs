@@ -542,7 +542,7 @@ namespace wisc_V
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FormChangePasswd_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormExportConfirm_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			try
 			{
