@@ -1536,7 +1536,7 @@ namespace wisc_V
 
             // プロセス分析
             oTesterCalcMgr.ConvertStrengthInComProc(oTesterMgr.oCurrentTester);
-            oTesterCalcMgr.ConvertAppearInPorc(oTesterMgr.oCurrentTester);
+            oTesterCalcMgr.ConvertAppearInProc(oTesterMgr.oCurrentTester);
             oTesterCalcMgr.ConvertDiscrepancy(oTesterMgr.oCurrentTester);
 
 

@@ -1976,7 +1976,7 @@ namespace wisc_V
         //
         // 三桁換算粗点から累積出現率を出力する
         //
-        public void ConvertAppearInPorc(Tester oTester)
+        public void ConvertAppearInProc(Tester oTester)
         {
             // C.12
             if (oTester.oProcLDSf.isValidity)
