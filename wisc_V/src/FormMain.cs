@@ -718,7 +718,7 @@ namespace wisc_V
         /// Writes every analysis option from the radios back to the record. makeReport does not
         /// call this; outputReport and dataSave do.
         /// </summary>
-        private void setDataFromDispCindition()
+        private void setDataFromDispCondition()
         {
             wisc_V_base64data_lib.Tester tester = oTesterMgr.oCurrentTester;
 
@@ -1349,7 +1349,7 @@ namespace wisc_V
             setDataFromDispBase();
             setDataFromDispLowTest();
             setDataFromDispProc();
-            setDataFromDispCindition();
+            setDataFromDispCondition();
 
             // 更新者
             oTesterMgr.oCurrentTester.sUpdateUser = oUser.sUserID;
@@ -1508,7 +1508,7 @@ namespace wisc_V
             Cursor.Current = Cursors.WaitCursor;
 
             // データセット
-            setDataFromDispCindition();
+            setDataFromDispCondition();
 
             // 指標得点のサマリー処理
             oTesterCalcMgr.ConvertStrengthInIndicator(oTesterMgr.oCurrentTester);
