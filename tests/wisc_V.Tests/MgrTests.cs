@@ -83,7 +83,7 @@ namespace wisc_V.Tests
         }
 
         /// <summary>
-        /// 2件のデータを保存し、管理画面から指定の出力を行う（uncheck 番目の選択を外す、sEnd は最後の知らせの末尾）
+        /// 2件のデータを保存し、管理画面から指定の出力を行う（uncheck 番目の選択を外す、sEnd はいずれかの知らせの末尾）
         /// </summary>
         private static string export(AppEnv oEnv, FormExport.FileType enFileType, int iUncheck, string sEnd = "完了しました")
         {

@@ -512,7 +512,8 @@ namespace wisc_V
 				await Task.Delay(500);
 				// On normal completion _isCancel is cleared so buttonOK_Click reports success.
 				// When cancellation throws, this line is skipped, and the flag stays true for the
-				// caller to read.
+				// caller to read. A failure sets the flag in the catch below, so it is not reported
+				// as completed either.
 				_isCancel = false;
 			}
 			catch (OperationCanceledException)
